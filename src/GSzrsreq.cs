@@ -60,7 +60,7 @@ public class GSzrsreq : GIszrDbClient, IGSzrsreq
 	//##ModelId=42E1B5F4008D
 	public void UpdateSzrsreqRow(GString agendaZadostIDFilter, GDateTime casOdpovedi, GString vysledekKod, GString regOdpovedID, GString iszrZadostID, GString vysledekDetail0, GString vysledekDetail1)
 	{
-		GetAppLogic().UpdateSzrsreqRow(agendaZadostIDFilter, casOdpovedi, vysledekKod, regOdpovedID, iszrZadostID, GString.Null, GString.Null);
+		GetAppLogic().UpdateSzrsreqRow(agendaZadostIDFilter, casOdpovedi, vysledekKod, regOdpovedID, iszrZadostID, vysledekDetail0, vysledekDetail1);
 	}
 }
 
