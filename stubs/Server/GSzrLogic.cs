@@ -183,7 +183,9 @@ namespace Telvovio.Iszr.Server
     /// <summary>
     /// The RPP data file: a line "IČO;agenda" for each agenda of an OVM.
     /// </summary>
-    private static string[][] Rpp()
+    private static readonly string[][] s_Rpp = ReadRpp();
+
+    private static string[][] ReadRpp()
     {
       using ( StreamReader reader = new StreamReader( typeof( GSzrsageLogic ).Assembly.GetManifestResourceStream( "rpp.csv" ) ) )
         return reader.ReadToEnd().Split( '\n' ).Where( line => !line.StartsWith( "#" ) ).Select( line => line.Trim().Split( ';' ) ).Where( fields => fields.Length == 2 ).ToArray();
@@ -199,7 +201,7 @@ namespace Telvovio.Iszr.Server
     /// </summary>
     public PusobnostVAgendeType[] GIszrSeznamPusobnostiOvm3( ISZRConfiguration l_oIszrConfiguration, GString aisIco )
     {
-      string[] agendy = Rpp().Where( fields => Equals( fields[0], Db( aisIco ) ) ).Select( fields => fields[1] ).ToArray();
+      string[] agendy = s_Rpp.Where( fields => Equals( fields[0], Db( aisIco ) ) ).Select( fields => fields[1] ).ToArray();
       Delete( Filter( FilterSzrsage.Ico, aisIco ) );
       foreach ( string agenda in agendy )
         Add( aisIco, agenda );
@@ -208,7 +210,7 @@ namespace Telvovio.Iszr.Server
 
     public RppVypisAgendu6DataResponseType GIszrRppVypisAgendu6( ISZRConfiguration l_oIszrConfiguration, GString agenda )
     {
-      if ( !Rpp().Any( fields => Equals( fields[1], Db( agenda ) ) ) )
+      if ( !s_Rpp.Any( fields => Equals( fields[1], Db( agenda ) ) ) )
         throw new GException( NeznamaAgenda, NeznamaAgenda, agenda, null );
       return new RppVypisAgendu6DataResponseType();
     }
