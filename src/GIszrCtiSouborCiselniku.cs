@@ -150,7 +150,7 @@ namespace Telvovio.Iszr.Client
         /// </summary>
         public void SetConfig(ISZRConfiguration iszrConfig)
         {
-            ((object)_AppLogic as Telvovio.Iszr.Interface.IGISZRConfigurable).SetConfig(iszrConfig);
+            (_AppLogic as Telvovio.Iszr.Interface.IGISZRConfigurable).SetConfig(iszrConfig);
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace Telvovio.Iszr.Client
         /// </summary>
         public void SetCallLogConfig(ISZRCallLogInformation callLogInformation)
         {
-            ((object)_AppLogic as Telvovio.Iszr.Interface.IGISZRConfigurable).SetCallLogConfig(callLogInformation);
+            (_AppLogic as Telvovio.Iszr.Interface.IGISZRConfigurable).SetCallLogConfig(callLogInformation);
         }
 
         /// <summary>
@@ -168,7 +168,7 @@ namespace Telvovio.Iszr.Client
         /// </summary>
         public ISZRCallLogInformation GetCallLogConfig()
         {
-            return ((object)_AppLogic as Telvovio.Iszr.Interface.IGISZRConfigurable).GetCallLogConfig();
+            return (_AppLogic as Telvovio.Iszr.Interface.IGISZRConfigurable).GetCallLogConfig();
         }
     }
 

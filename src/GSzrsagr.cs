@@ -66,11 +66,9 @@ public class GSzrsagr : GIszrDbClient, IGSzrsagr
 	//##ModelId=42E1B5F50483
 	public GString GetRoleProOvereniVRob(GString agenda, out string seznamUdajuRob)
 	{
-		GString sAgendovaRole = null;
-			// The server returns two values: the role as the return value and the list of data
-			// items through the out parameter.
-			sAgendovaRole = this.GetAppLogic().GetRoleProOvereniVRob(agenda, out seznamUdajuRob);
-			return sAgendovaRole;
+		// The server returns two values: the role as the return value and the list of data
+		// items through the out parameter.
+		return this.GetAppLogic().GetRoleProOvereniVRob(agenda, out seznamUdajuRob);
 	}
 }
 

@@ -46,8 +46,7 @@ public class GSzrspol : GIszrDbClient, IGSzrspol {
 	}
 
 	public PolozkaType[] GIszrVypisOpravneniPolozky(GInt32 ais, GString agendaZadost, GString roleZadost, GString agenda, GString role) {
-		PolozkaType[] l_aSeznamPolozek = null;
-		l_aSeznamPolozek = GetAppLogic().GIszrVypisOpravneniPolozky(ais, agendaZadost, roleZadost, agenda, role);
+		PolozkaType[] l_aSeznamPolozek = GetAppLogic().GIszrVypisOpravneniPolozky(ais, agendaZadost, roleZadost, agenda, role);
 		// This is read after the call so the text belongs to this query and not an earlier one.
 		this.m_sErrInfoTxt = GetAppLogic().ErrInfoTxt;
 		return l_aSeznamPolozek;
