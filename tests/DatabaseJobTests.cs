@@ -10,7 +10,7 @@ using Xunit;
 namespace Telvovio.Iszr.Client.Tests
 {
   /// <summary>
-  /// The jobs J1-J5: the database clients through the application server's stand-in.
+  /// The database clients through the application server's stand-in.
   /// </summary>
   public class DatabaseJobTests
   {
@@ -25,7 +25,7 @@ namespace Telvovio.Iszr.Client.Tests
     }
 
     [Fact]
-    public void J1_RequestLogListsByFilterAndUpdateFillsTheResponse()
+    public void RequestLogListsByFilterAndUpdateFillsTheResponse()
     {
       GUserProcess userProcess = new GUserProcess();
       GSzrsreq log = new GSzrsreq( userProcess );
@@ -49,7 +49,7 @@ namespace Telvovio.Iszr.Client.Tests
     }
 
     [Fact]
-    public void J2_ResultDetailsListBackAndUpdateChangesTheRowItPicks()
+    public void ResultDetailsListBackAndUpdateChangesTheRowItPicks()
     {
       GSzrdreq details = new GSzrdreq( new GUserProcess() );
       details.CreateSzrdreqRow( 1, "Z1", "ROB", "ISZR", "v poradku", "0", "OK" );
@@ -71,7 +71,7 @@ namespace Telvovio.Iszr.Client.Tests
     }
 
     [Fact]
-    public void J3_SavedItemListsListBackAndTheRobRoleIsFound()
+    public void SavedItemListsListBackAndTheRobRoleIsFound()
     {
       GSzrsagr lists = new GSzrsagr( new GUserProcess() );
       lists.UlozSeznamUdajuRos( "A121", "CR1", Polozky( "ico", "nazev" ) );
@@ -88,7 +88,7 @@ namespace Telvovio.Iszr.Client.Tests
     }
 
     [Fact]
-    public void J4_PermissionItemsComeBackAndServerErrorsAreWrapped()
+    public void PermissionItemsComeBackAndServerErrorsAreWrapped()
     {
       GSzrspol permissions = new GSzrspol( new GUserProcess() );
       permissions.UlozSeznamUdajuProAgenduARoli( 7, "A121", "CR1", Polozky( "jmeno", "prijmeni" ) );
@@ -111,7 +111,7 @@ namespace Telvovio.Iszr.Client.Tests
     }
 
     [Fact]
-    public void J5_AgendasOfAnOvmComeBackAndListFromSzrsage()
+    public void AgendasOfAnOvmComeBackAndListFromSzrsage()
     {
       GSzrsage agendas = new GSzrsage( new GUserProcess() );
 

@@ -13,7 +13,7 @@ using Xunit;
 namespace Telvovio.Iszr.Client.Tests
 {
   /// <summary>
-  /// The jobs J6-J9: the ISZR web-service clients through the stand-in of the services.
+  /// The ISZR web-service clients through the stand-in of the services.
   /// </summary>
   public class IszrJobTests
   {
@@ -26,7 +26,7 @@ namespace Telvovio.Iszr.Client.Tests
     }
 
     [Fact]
-    public void J6_ConfigurationIsCreatedAndSetAndCallLogReadsBack()
+    public void ConfigurationIsCreatedAndSetAndCallLogReadsBack()
     {
       GUserProcess userProcess = new GUserProcess();
       GIszrEopCtiAifo client = new GIszrEopCtiAifo( userProcess );
@@ -41,7 +41,7 @@ namespace Telvovio.Iszr.Client.Tests
     }
 
     [Fact]
-    public void J7_EveryWrapperHandsItsRequestToItsBindingAndReturnsItsAnswer()
+    public void EveryWrapperHandsItsRequestToItsBindingAndReturnsItsAnswer()
     {
       GUserProcess userProcess = new GUserProcess();
       Type[] wrappers = typeof( GIszrClient ).Assembly.GetTypes()
@@ -67,7 +67,7 @@ namespace Telvovio.Iszr.Client.Tests
     }
 
     [Fact]
-    public void J8_BothClientsReturnTheParsedQueueAnswer()
+    public void BothClientsReturnTheParsedQueueAnswer()
     {
       GUserProcess userProcess = new GUserProcess();
       Assert.IsType<IszrAsyncOdpovedZFrontyResponseTypeGINIS>( new GIszrAsyncOdpovedZFrontyGINIS( userProcess ).IszrAsyncOdpovedZFrontyParsed( new IszrAsyncOdpovedZFrontyType() ) );
@@ -77,7 +77,7 @@ namespace Telvovio.Iszr.Client.Tests
     }
 
     [Fact]
-    public void J9_ExchangeFormatIsReadFromAStreamOfXml()
+    public void ExchangeFormatIsReadFromAStreamOfXml()
     {
       using ( MemoryStream stream = new MemoryStream( Encoding.UTF8.GetBytes( "<?xml version=\"1.0\"?><VymennyFormatType />" ) ) )
         Assert.IsType<VymennyFormatType>( new GIszrVymennyFormat( new GUserProcess() ).LoadVymennyFormat( stream ) );
